@@ -1,0 +1,1024 @@
+namespace dsProject {
+    
+    
+    public partial class NewDataSet : global::System.Data.DataSet {
+        #region Child DataRows
+        #region DataRow
+
+        /// <summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCode("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public partial class DataRow : global::System.Data.DataRow {
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public uint ID {
+                get {
+                    return ((uint)(this[this.tableData.IDColumn]));
+                }
+                set {
+                    this[this.tableData.IDColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Root {
+                get {
+                    try {
+                        return ((string)(this[this.tableData.RootColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Root\' in table \'Data\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableData.RootColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string SubRoot {
+                get {
+                    try {
+                        return ((string)(this[this.tableData.SubRootColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'SubRoot\' in table \'Data\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableData.SubRootColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Head {
+                get {
+                    try {
+                        return ((string)(this[this.tableData.HeadColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Head\' in table \'Data\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableData.HeadColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string SubHead {
+                get {
+                    try {
+                        return ((string)(this[this.tableData.SubHeadColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'SubHead\' in table \'Data\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableData.SubHeadColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string SubSubHead {
+                get {
+                    try {
+                        return ((string)(this[this.tableData.SubSubHeadColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'SubSubHead\' in table \'Data\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableData.SubSubHeadColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Description {
+                get {
+                    try {
+                        return ((string)(this[this.tableData.DescriptionColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Description\' in table \'Data\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableData.DescriptionColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Unit {
+                get {
+                    try {
+                        return ((string)(this[this.tableData.UnitColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Unit\' in table \'Data\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableData.UnitColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal Per10Mil {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableData.Per10MilColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Per10Mil\' in table \'Data\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableData.Per10MilColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal RatePerCost {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableData.RatePerCostColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'RatePerCost\' in table \'Data\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableData.RatePerCostColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal PerMonth {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableData.PerMonthColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'PerMonth\' in table \'Data\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableData.PerMonthColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal RatePerMo {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableData.RatePerMoColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'RatePerMo\' in table \'Data\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableData.RatePerMoColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal Depreciation {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableData.DepreciationColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Depreciation\' in table \'Data\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableData.DepreciationColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsRootNull() {
+                return this.IsNull(this.tableData.RootColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetRootNull() {
+                this[this.tableData.RootColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsSubRootNull() {
+                return this.IsNull(this.tableData.SubRootColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetSubRootNull() {
+                this[this.tableData.SubRootColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsHeadNull() {
+                return this.IsNull(this.tableData.HeadColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetHeadNull() {
+                this[this.tableData.HeadColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsSubHeadNull() {
+                return this.IsNull(this.tableData.SubHeadColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetSubHeadNull() {
+                this[this.tableData.SubHeadColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsSubSubHeadNull() {
+                return this.IsNull(this.tableData.SubSubHeadColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetSubSubHeadNull() {
+                this[this.tableData.SubSubHeadColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsDescriptionNull() {
+                return this.IsNull(this.tableData.DescriptionColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetDescriptionNull() {
+                this[this.tableData.DescriptionColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsUnitNull() {
+                return this.IsNull(this.tableData.UnitColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetUnitNull() {
+                this[this.tableData.UnitColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsPer10MilNull() {
+                return this.IsNull(this.tableData.Per10MilColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetPer10MilNull() {
+                this[this.tableData.Per10MilColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsRatePerCostNull() {
+                return this.IsNull(this.tableData.RatePerCostColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetRatePerCostNull() {
+                this[this.tableData.RatePerCostColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsPerMonthNull() {
+                return this.IsNull(this.tableData.PerMonthColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetPerMonthNull() {
+                this[this.tableData.PerMonthColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsRatePerMoNull() {
+                return this.IsNull(this.tableData.RatePerMoColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetRatePerMoNull() {
+                this[this.tableData.RatePerMoColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsDepreciationNull() {
+                return this.IsNull(this.tableData.DepreciationColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetDepreciationNull() {
+                this[this.tableData.DepreciationColumn] = global::System.Convert.DBNull;
+            }
+        }
+        #endregion
+        #region GenInfoRow
+
+        /// <summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCode("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public partial class GenInfoRow : global::System.Data.DataRow {
+            
+            private GenInfoDataTable tableGenInfo;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal GenInfoRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tableGenInfo = ((GenInfoDataTable)(this.Table));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public uint GenID {
+                get {
+                    return ((uint)(this[this.tableGenInfo.GenIDColumn]));
+                }
+                set {
+                    this[this.tableGenInfo.GenIDColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string NameOfProjectShort {
+                get {
+                    try {
+                        return ((string)(this[this.tableGenInfo.NameOfProjectShortColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'NameOfProjectShort\' in table \'GenInfo\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableGenInfo.NameOfProjectShortColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string NameOfProjectFull {
+                get {
+                    try {
+                        return ((string)(this[this.tableGenInfo.NameOfProjectFullColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'NameOfProjectFull\' in table \'GenInfo\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableGenInfo.NameOfProjectFullColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string DtOfStartOfProj {
+                get {
+                    try {
+                        return ((string)(this[this.tableGenInfo.DtOfStartOfProjColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'DtOfStartOfProj\' in table \'GenInfo\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableGenInfo.DtOfStartOfProjColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public uint DurationMonths {
+                get {
+                    try {
+                        return ((uint)(this[this.tableGenInfo.DurationMonthsColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'DurationMonths\' in table \'GenInfo\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableGenInfo.DurationMonthsColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string DeffectLiablityPeriod {
+                get {
+                    try {
+                        return ((string)(this[this.tableGenInfo.DeffectLiablityPeriodColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'DeffectLiablityPeriod\' in table \'GenInfo\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableGenInfo.DeffectLiablityPeriodColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string ClientName {
+                get {
+                    try {
+                        return ((string)(this[this.tableGenInfo.ClientNameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ClientName\' in table \'GenInfo\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableGenInfo.ClientNameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string AddressClient {
+                get {
+                    try {
+                        return ((string)(this[this.tableGenInfo.AddressClientColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'AddressClient\' in table \'GenInfo\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableGenInfo.AddressClientColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string ProjectLocation {
+                get {
+                    try {
+                        return ((string)(this[this.tableGenInfo.ProjectLocationColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ProjectLocation\' in table \'GenInfo\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableGenInfo.ProjectLocationColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string SubmitionDate {
+                get {
+                    try {
+                        return ((string)(this[this.tableGenInfo.SubmitionDateColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'SubmitionDate\' in table \'GenInfo\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableGenInfo.SubmitionDateColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal BidBond {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableGenInfo.BidBondColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'BidBond\' in table \'GenInfo\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableGenInfo.BidBondColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string ProjectBrief {
+                get {
+                    try {
+                        return ((string)(this[this.tableGenInfo.ProjectBriefColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ProjectBrief\' in table \'GenInfo\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableGenInfo.ProjectBriefColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string SpecialCondition {
+                get {
+                    try {
+                        return ((string)(this[this.tableGenInfo.SpecialConditionColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'SpecialCondition\' in table \'GenInfo\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableGenInfo.SpecialConditionColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string JV_Partner {
+                get {
+                    try {
+                        return ((string)(this[this.tableGenInfo.JV_PartnerColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'JV_Partner\' in table \'GenInfo\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableGenInfo.JV_PartnerColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Tender_strategy {
+                get {
+                    try {
+                        return ((string)(this[this.tableGenInfo.Tender_strategyColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Tender_strategy\' in table \'GenInfo\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableGenInfo.Tender_strategyColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Risk_Analysis {
+                get {
+                    try {
+                        return ((string)(this[this.tableGenInfo.Risk_AnalysisColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Risk_Analysis\' in table \'GenInfo\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableGenInfo.Risk_AnalysisColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsNameOfProjectShortNull() {
+                return this.IsNull(this.tableGenInfo.NameOfProjectShortColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetNameOfProjectShortNull() {
+                this[this.tableGenInfo.NameOfProjectShortColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsNameOfProjectFullNull() {
+                return this.IsNull(this.tableGenInfo.NameOfProjectFullColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetNameOfProjectFullNull() {
+                this[this.tableGenInfo.NameOfProjectFullColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsDtOfStartOfProjNull() {
+                return this.IsNull(this.tableGenInfo.DtOfStartOfProjColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetDtOfStartOfProjNull() {
+                this[this.tableGenInfo.DtOfStartOfProjColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsDurationMonthsNull() {
+                return this.IsNull(this.tableGenInfo.DurationMonthsColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetDurationMonthsNull() {
+                this[this.tableGenInfo.DurationMonthsColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsDeffectLiablityPeriodNull() {
+                return this.IsNull(this.tableGenInfo.DeffectLiablityPeriodColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetDeffectLiablityPeriodNull() {
+                this[this.tableGenInfo.DeffectLiablityPeriodColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsClientNameNull() {
+                return this.IsNull(this.tableGenInfo.ClientNameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetClientNameNull() {
+                this[this.tableGenInfo.ClientNameColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsAddressClientNull() {
+                return this.IsNull(this.tableGenInfo.AddressClientColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetAddressClientNull() {
+                this[this.tableGenInfo.AddressClientColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsProjectLocationNull() {
+                return this.IsNull(this.tableGenInfo.ProjectLocationColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetProjectLocationNull() {
+                this[this.tableGenInfo.ProjectLocationColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsSubmitionDateNull() {
+                return this.IsNull(this.tableGenInfo.SubmitionDateColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetSubmitionDateNull() {
+                this[this.tableGenInfo.SubmitionDateColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsBidBondNull() {
+                return this.IsNull(this.tableGenInfo.BidBondColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetBidBondNull() {
+                this[this.tableGenInfo.BidBondColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsProjectBriefNull() {
+                return this.IsNull(this.tableGenInfo.ProjectBriefColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetProjectBriefNull() {
+                this[this.tableGenInfo.ProjectBriefColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsSpecialConditionNull() {
+                return this.IsNull(this.tableGenInfo.SpecialConditionColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetSpecialConditionNull() {
+                this[this.tableGenInfo.SpecialConditionColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsJV_PartnerNull() {
+                return this.IsNull(this.tableGenInfo.JV_PartnerColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetJV_PartnerNull() {
+                this[this.tableGenInfo.JV_PartnerColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsTender_strategyNull() {
+                return this.IsNull(this.tableGenInfo.Tender_strategyColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetTender_strategyNull() {
+                this[this.tableGenInfo.Tender_strategyColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsRisk_AnalysisNull() {
+                return this.IsNull(this.tableGenInfo.Risk_AnalysisColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetRisk_AnalysisNull() {
+                this[this.tableGenInfo.Risk_AnalysisColumn] = global::System.Convert.DBNull;
+            }
+        }
+        #endregion
+        #region HeadersRow
+
+        /// <summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCode("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public partial class HeadersRow : global::System.Data.DataRow {
+            
+            private HeadersDataTable tableHeaders;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal HeadersRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tableHeaders = ((HeadersDataTable)(this.Table));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int ID {
+                get {
+                    return ((int)(this[this.tableHeaders.IDColumn]));
+                }
+                set {
+                    this[this.tableHeaders.IDColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Text {
+                get {
+                    try {
+                        return ((string)(this[this.tableHeaders.TextColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Text\' in table \'Headers\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableHeaders.TextColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int Head {
+                get {
+                    try {
+                        return ((int)(this[this.tableHeaders.HeadColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Head\' in table \'Headers\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableHeaders.HeadColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsTextNull() {
+                return this.IsNull(this.tableHeaders.TextColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetTextNull() {
+                this[this.tableHeaders.TextColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsHeadNull() {
+                return this.IsNull(this.tableHeaders.HeadColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetHeadNull() {
+                this[this.tableHeaders.HeadColumn] = global::System.Convert.DBNull;
+            }
+        }
+        #endregion
+        #endregion
+        #region Row event argument classes
+        [global::System.CodeDom.Compiler.GeneratedCode("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public class BOQRowChangeEvent : global::System.EventArgs {
+            
+            private BOQRow eventRow;
+            
+            private global::System.Data.DataRowAction eventAction;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public BOQRowChangeEvent(BOQRow row, global::System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public BOQRow Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataRowAction Action {
+                get {
+                    return this.eventAction;
+                }
+            }
+        }
+        
+        [global::System.CodeDom.Compiler.GeneratedCode("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public class NormsRowChangeEvent : global::System.EventArgs {
+            
+            private NormsRow eventRow;
+            
+            private global::System.Data.DataRowAction eventAction;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public NormsRowChangeEvent(NormsRow row, global::System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public NormsRow Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataRowAction Action {
+                get {
+                    return this.eventAction;
+                }
+            }
+        }
+        
+        [global::System.CodeDom.Compiler.GeneratedCode("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public class ResourcesRowChangeEvent : global::System.EventArgs {
+            
+            private ResourcesRow eventRow;
+            
+            private global::System.Data.DataRowAction eventAction;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public ResourcesRowChangeEvent(ResourcesRow row, global::System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public ResourcesRow Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataRowAction Action {
+                get {
+                    return this.eventAction;
+                }
+            }
+        }
+        
+        [global::System.CodeDom.Compiler.GeneratedCode("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public class MiscRowChangeEvent : global::System.EventArgs {
+            
+            private MiscRow eventRow;
+            
+            private global::System.Data.DataRowAction eventAction;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public MiscRowChangeEvent(MiscRow row, global::System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public MiscRow Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataRowAction Action {
+                get {
+                    return this.eventAction;
+                }
+            }
+        }
+        
+        [global::System.CodeDom.Compiler.GeneratedCode("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public class FCOBRowChangeEvent : global::System.EventArgs {
+            
+            private FCOBRow eventRow;
+            
+            private global::System.Data.DataRowAction eventAction;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public FCOBRowChangeEvent(FCOBRow row, global::System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public FCOBRow Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataRowAction Action {
+                get {
+                    return this.eventAction;
+                }
+            }
+        }
+        
+        [global::System.CodeDom.Compiler.GeneratedCode("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public class DataRowChangeEvent : global::System.EventArgs {
+            
+            private DataRow eventRow;
+            
+            private global::System.Data.DataRowAction eventAction;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public DataRowChangeEvent(DataRow row, global::System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public DataRow Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataRowAction Action {
+                get {
+                    return this.eventAction;
+                }
+            }
+        }
+        
+        [global::System.CodeDom.Compiler.GeneratedCode("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public class GenInfoRowChangeEvent : global::System.EventArgs {
+            
+            private GenInfoRow eventRow;
+            
+            private global::System.Data.DataRowAction eventAction;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public GenInfoRowChangeEvent(GenInfoRow row, global::System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public GenInfoRow Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataRowAction Action {
+                get {
+                    return this.eventAction;
+                }
+            }
+        }
+        
+        [global::System.CodeDom.Compiler.GeneratedCode("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public partial class HeadersRowChangeEvent : global::System.EventArgs {
+            
+            private HeadersRow eventRow;
+            
+            private global::System.Data.DataRowAction eventAction;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public HeadersRowChangeEvent(HeadersRow row, global::System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public HeadersRow Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+        }
+        #endregion
+    }
+}
