@@ -2,6 +2,676 @@ namespace dsProject {
     
     
     public partial class NewDataSet : global::System.Data.DataSet {
+        
+        private DataDataTable tableData;
+        
+        private GenInfoDataTable tableGenInfo;
+        
+        private HeadersDataTable tableHeaders;
+        
+        private BOQDataTable tableBOQ;
+        
+        private NormsDataTable tableNorms;
+        
+        private ResourcesDataTable tableResources;
+        
+        private MiscDataTable tableMisc;
+        
+        private FCOBDataTable tableFCOB;
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public NewDataSet() {
+            this.BeginInit();
+            this.InitClass();
+            this.EndInit();
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public DataDataTable Data {
+            get {
+                return this.tableData;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public GenInfoDataTable GenInfo {
+            get {
+                return this.tableGenInfo;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public HeadersDataTable Headers {
+            get {
+                return this.tableHeaders;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public BOQDataTable BOQ {
+            get {
+                return this.tableBOQ;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public NormsDataTable Norms {
+            get {
+                return this.tableNorms;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public ResourcesDataTable Resources {
+            get {
+                return this.tableResources;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public MiscDataTable Misc {
+            get {
+                return this.tableMisc;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public FCOBDataTable FCOB {
+            get {
+                return this.tableFCOB;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void InitClass() {
+            this.DataSetName = "NewDataSet";
+            this.tableData = new DataDataTable();
+            base.Tables.Add(this.tableData);
+            this.tableGenInfo = new GenInfoDataTable();
+            base.Tables.Add(this.tableGenInfo);
+            this.tableHeaders = new HeadersDataTable();
+            base.Tables.Add(this.tableHeaders);
+            this.tableBOQ = new BOQDataTable();
+            base.Tables.Add(this.tableBOQ);
+            this.tableNorms = new NormsDataTable();
+            base.Tables.Add(this.tableNorms);
+            this.tableResources = new ResourcesDataTable();
+            base.Tables.Add(this.tableResources);
+            this.tableMisc = new MiscDataTable();
+            base.Tables.Add(this.tableMisc);
+            this.tableFCOB = new FCOBDataTable();
+            base.Tables.Add(this.tableFCOB);
+        }
+        #region Child DataTables
+        #region DataDataTable
+
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCode("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public partial class DataDataTable : global::System.Data.DataTable {
+            
+            private global::System.Data.DataColumn columnID;
+            
+            private global::System.Data.DataColumn columnRoot;
+            
+            private global::System.Data.DataColumn columnSubRoot;
+            
+            private global::System.Data.DataColumn columnHead;
+            
+            private global::System.Data.DataColumn columnSubHead;
+            
+            private global::System.Data.DataColumn columnSubSubHead;
+            
+            private global::System.Data.DataColumn columnDescription;
+            
+            private global::System.Data.DataColumn columnUnit;
+            
+            private global::System.Data.DataColumn columnPer10Mil;
+            
+            private global::System.Data.DataColumn columnRatePerCost;
+            
+            private global::System.Data.DataColumn columnPerMonth;
+            
+            private global::System.Data.DataColumn columnRatePerMo;
+            
+            private global::System.Data.DataColumn columnDepreciation;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public DataDataTable() {
+                this.TableName = "Data";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn IDColumn {
+                get {
+                    return this.columnID;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn RootColumn {
+                get {
+                    return this.columnRoot;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SubRootColumn {
+                get {
+                    return this.columnSubRoot;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn HeadColumn {
+                get {
+                    return this.columnHead;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SubHeadColumn {
+                get {
+                    return this.columnSubHead;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SubSubHeadColumn {
+                get {
+                    return this.columnSubSubHead;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DescriptionColumn {
+                get {
+                    return this.columnDescription;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn UnitColumn {
+                get {
+                    return this.columnUnit;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn Per10MilColumn {
+                get {
+                    return this.columnPer10Mil;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn RatePerCostColumn {
+                get {
+                    return this.columnRatePerCost;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PerMonthColumn {
+                get {
+                    return this.columnPerMonth;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn RatePerMoColumn {
+                get {
+                    return this.columnRatePerMo;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DepreciationColumn {
+                get {
+                    return this.columnDepreciation;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new DataRow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(DataRow);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnID = new global::System.Data.DataColumn("ID", typeof(uint), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnID);
+                this.columnRoot = new global::System.Data.DataColumn("Root", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnRoot);
+                this.columnSubRoot = new global::System.Data.DataColumn("SubRoot", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSubRoot);
+                this.columnHead = new global::System.Data.DataColumn("Head", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnHead);
+                this.columnSubHead = new global::System.Data.DataColumn("SubHead", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSubHead);
+                this.columnSubSubHead = new global::System.Data.DataColumn("SubSubHead", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSubSubHead);
+                this.columnDescription = new global::System.Data.DataColumn("Description", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDescription);
+                this.columnUnit = new global::System.Data.DataColumn("Unit", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnUnit);
+                this.columnPer10Mil = new global::System.Data.DataColumn("Per10Mil", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPer10Mil);
+                this.columnRatePerCost = new global::System.Data.DataColumn("RatePerCost", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnRatePerCost);
+                this.columnPerMonth = new global::System.Data.DataColumn("PerMonth", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPerMonth);
+                this.columnRatePerMo = new global::System.Data.DataColumn("RatePerMo", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnRatePerMo);
+                this.columnDepreciation = new global::System.Data.DataColumn("Depreciation", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDepreciation);
+                this.columnID.AllowDBNull = false;
+            }
+        }
+        #endregion
+        #region GenInfoDataTable
+
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCode("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public partial class GenInfoDataTable : global::System.Data.DataTable {
+            
+            private global::System.Data.DataColumn columnGenID;
+            
+            private global::System.Data.DataColumn columnNameOfProjectShort;
+            
+            private global::System.Data.DataColumn columnNameOfProjectFull;
+            
+            private global::System.Data.DataColumn columnDtOfStartOfProj;
+            
+            private global::System.Data.DataColumn columnDurationMonths;
+            
+            private global::System.Data.DataColumn columnDeffectLiablityPeriod;
+            
+            private global::System.Data.DataColumn columnClientName;
+            
+            private global::System.Data.DataColumn columnAddressClient;
+            
+            private global::System.Data.DataColumn columnProjectLocation;
+            
+            private global::System.Data.DataColumn columnSubmitionDate;
+            
+            private global::System.Data.DataColumn columnBidBond;
+            
+            private global::System.Data.DataColumn columnProjectBrief;
+            
+            private global::System.Data.DataColumn columnSpecialCondition;
+            
+            private global::System.Data.DataColumn columnJV_Partner;
+            
+            private global::System.Data.DataColumn columnTender_strategy;
+            
+            private global::System.Data.DataColumn columnRisk_Analysis;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public GenInfoDataTable() {
+                this.TableName = "GenInfo";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn GenIDColumn {
+                get {
+                    return this.columnGenID;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NameOfProjectShortColumn {
+                get {
+                    return this.columnNameOfProjectShort;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NameOfProjectFullColumn {
+                get {
+                    return this.columnNameOfProjectFull;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DtOfStartOfProjColumn {
+                get {
+                    return this.columnDtOfStartOfProj;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DurationMonthsColumn {
+                get {
+                    return this.columnDurationMonths;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DeffectLiablityPeriodColumn {
+                get {
+                    return this.columnDeffectLiablityPeriod;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ClientNameColumn {
+                get {
+                    return this.columnClientName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn AddressClientColumn {
+                get {
+                    return this.columnAddressClient;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ProjectLocationColumn {
+                get {
+                    return this.columnProjectLocation;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SubmitionDateColumn {
+                get {
+                    return this.columnSubmitionDate;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn BidBondColumn {
+                get {
+                    return this.columnBidBond;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ProjectBriefColumn {
+                get {
+                    return this.columnProjectBrief;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SpecialConditionColumn {
+                get {
+                    return this.columnSpecialCondition;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn JV_PartnerColumn {
+                get {
+                    return this.columnJV_Partner;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn Tender_strategyColumn {
+                get {
+                    return this.columnTender_strategy;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn Risk_AnalysisColumn {
+                get {
+                    return this.columnRisk_Analysis;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new GenInfoRow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(GenInfoRow);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnGenID = new global::System.Data.DataColumn("GenID", typeof(uint), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnGenID);
+                this.columnNameOfProjectShort = new global::System.Data.DataColumn("NameOfProjectShort", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnNameOfProjectShort);
+                this.columnNameOfProjectFull = new global::System.Data.DataColumn("NameOfProjectFull", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnNameOfProjectFull);
+                this.columnDtOfStartOfProj = new global::System.Data.DataColumn("DtOfStartOfProj", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDtOfStartOfProj);
+                this.columnDurationMonths = new global::System.Data.DataColumn("DurationMonths", typeof(uint), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDurationMonths);
+                this.columnDeffectLiablityPeriod = new global::System.Data.DataColumn("DeffectLiablityPeriod", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDeffectLiablityPeriod);
+                this.columnClientName = new global::System.Data.DataColumn("ClientName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnClientName);
+                this.columnAddressClient = new global::System.Data.DataColumn("AddressClient", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAddressClient);
+                this.columnProjectLocation = new global::System.Data.DataColumn("ProjectLocation", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnProjectLocation);
+                this.columnSubmitionDate = new global::System.Data.DataColumn("SubmitionDate", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSubmitionDate);
+                this.columnBidBond = new global::System.Data.DataColumn("BidBond", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnBidBond);
+                this.columnProjectBrief = new global::System.Data.DataColumn("ProjectBrief", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnProjectBrief);
+                this.columnSpecialCondition = new global::System.Data.DataColumn("SpecialCondition", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSpecialCondition);
+                this.columnJV_Partner = new global::System.Data.DataColumn("JV_Partner", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnJV_Partner);
+                this.columnTender_strategy = new global::System.Data.DataColumn("Tender_strategy", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTender_strategy);
+                this.columnRisk_Analysis = new global::System.Data.DataColumn("Risk_Analysis", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnRisk_Analysis);
+                this.columnGenID.AllowDBNull = false;
+            }
+        }
+        #endregion
+        #region HeadersDataTable
+
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCode("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public partial class HeadersDataTable : global::System.Data.DataTable {
+            
+            private global::System.Data.DataColumn columnID;
+            
+            private global::System.Data.DataColumn columnText;
+            
+            private global::System.Data.DataColumn columnHead;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public HeadersDataTable() {
+                this.TableName = "Headers";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn IDColumn {
+                get {
+                    return this.columnID;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TextColumn {
+                get {
+                    return this.columnText;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn HeadColumn {
+                get {
+                    return this.columnHead;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new HeadersRow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(HeadersRow);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnID = new global::System.Data.DataColumn("ID", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnID);
+                this.columnText = new global::System.Data.DataColumn("Text", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnText);
+                this.columnHead = new global::System.Data.DataColumn("Head", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnHead);
+                this.columnID.AllowDBNull = false;
+            }
+        }
+        #endregion
+        #region BOQDataTable
+
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCode("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public partial class BOQDataTable : global::System.Data.DataTable {
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public BOQDataTable() {
+                this.TableName = "BOQ";
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new BOQRow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(BOQRow);
+            }
+        }
+        #endregion
+        #region NormsDataTable
+
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCode("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public partial class NormsDataTable : global::System.Data.DataTable {
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public NormsDataTable() {
+                this.TableName = "Norms";
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new NormsRow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(NormsRow);
+            }
+        }
+        #endregion
+        #region ResourcesDataTable
+
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCode("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public partial class ResourcesDataTable : global::System.Data.DataTable {
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public ResourcesDataTable() {
+                this.TableName = "Resources";
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new ResourcesRow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(ResourcesRow);
+            }
+        }
+        #endregion
+        #region MiscDataTable
+
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCode("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public partial class MiscDataTable : global::System.Data.DataTable {
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public MiscDataTable() {
+                this.TableName = "Misc";
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new MiscRow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(MiscRow);
+            }
+        }
+        #endregion
+        #region FCOBDataTable
+
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCode("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public partial class FCOBDataTable : global::System.Data.DataTable {
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public FCOBDataTable() {
+                this.TableName = "FCOB";
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new FCOBRow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(FCOBRow);
+            }
+        }
+        #endregion
+        #endregion
         #region Child DataRows
         #region DataRow
 
@@ -10,6 +680,14 @@ namespace dsProject {
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCode("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class DataRow : global::System.Data.DataRow {
+            
+            private DataDataTable tableData;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal DataRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tableData = ((DataDataTable)(this.Table));
+            }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public uint ID {
@@ -798,6 +1476,76 @@ namespace dsProject {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetHeadNull() {
                 this[this.tableHeaders.HeadColumn] = global::System.Convert.DBNull;
+            }
+        }
+        #endregion
+        #region BOQRow
+
+        /// <summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCode("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public partial class BOQRow : global::System.Data.DataRow {
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal BOQRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+            }
+        }
+        #endregion
+        #region NormsRow
+
+        /// <summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCode("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public partial class NormsRow : global::System.Data.DataRow {
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal NormsRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+            }
+        }
+        #endregion
+        #region ResourcesRow
+
+        /// <summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCode("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public partial class ResourcesRow : global::System.Data.DataRow {
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal ResourcesRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+            }
+        }
+        #endregion
+        #region MiscRow
+
+        /// <summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCode("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public partial class MiscRow : global::System.Data.DataRow {
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal MiscRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+            }
+        }
+        #endregion
+        #region FCOBRow
+
+        /// <summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCode("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public partial class FCOBRow : global::System.Data.DataRow {
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal FCOBRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
             }
         }
         #endregion
