@@ -137,6 +137,14 @@ namespace dsProject {
             
             private global::System.Data.DataColumn columnDepreciation;
             
+            public event DataRowChangeEventHandler DataRowChanging;
+            
+            public event DataRowChangeEventHandler DataRowChanged;
+            
+            public event DataRowChangeEventHandler DataRowDeleting;
+            
+            public event DataRowChangeEventHandler DataRowDeleted;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public DataDataTable() {
                 this.TableName = "Data";
@@ -276,6 +284,38 @@ namespace dsProject {
                 base.Columns.Add(this.columnDepreciation);
                 this.columnID.AllowDBNull = false;
             }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanging(e);
+                if ((this.DataRowChanging != null)) {
+                    this.DataRowChanging(this, new DataRowChangeEvent(((DataRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanged(e);
+                if ((this.DataRowChanged != null)) {
+                    this.DataRowChanged(this, new DataRowChangeEvent(((DataRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleting(e);
+                if ((this.DataRowDeleting != null)) {
+                    this.DataRowDeleting(this, new DataRowChangeEvent(((DataRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleted(e);
+                if ((this.DataRowDeleted != null)) {
+                    this.DataRowDeleted(this, new DataRowChangeEvent(((DataRow)(e.Row)), e.Action));
+                }
+            }
         }
         #endregion
         #region GenInfoDataTable
@@ -317,6 +357,14 @@ namespace dsProject {
             private global::System.Data.DataColumn columnTender_strategy;
             
             private global::System.Data.DataColumn columnRisk_Analysis;
+            
+            public event GenInfoRowChangeEventHandler GenInfoRowChanging;
+            
+            public event GenInfoRowChangeEventHandler GenInfoRowChanged;
+            
+            public event GenInfoRowChangeEventHandler GenInfoRowDeleting;
+            
+            public event GenInfoRowChangeEventHandler GenInfoRowDeleted;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public GenInfoDataTable() {
@@ -484,6 +532,38 @@ namespace dsProject {
                 base.Columns.Add(this.columnRisk_Analysis);
                 this.columnGenID.AllowDBNull = false;
             }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanging(e);
+                if ((this.GenInfoRowChanging != null)) {
+                    this.GenInfoRowChanging(this, new GenInfoRowChangeEvent(((GenInfoRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanged(e);
+                if ((this.GenInfoRowChanged != null)) {
+                    this.GenInfoRowChanged(this, new GenInfoRowChangeEvent(((GenInfoRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleting(e);
+                if ((this.GenInfoRowDeleting != null)) {
+                    this.GenInfoRowDeleting(this, new GenInfoRowChangeEvent(((GenInfoRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleted(e);
+                if ((this.GenInfoRowDeleted != null)) {
+                    this.GenInfoRowDeleted(this, new GenInfoRowChangeEvent(((GenInfoRow)(e.Row)), e.Action));
+                }
+            }
         }
         #endregion
         #region HeadersDataTable
@@ -499,6 +579,14 @@ namespace dsProject {
             private global::System.Data.DataColumn columnText;
             
             private global::System.Data.DataColumn columnHead;
+            
+            public event HeadersRowChangeEventHandler HeadersRowChanging;
+            
+            public event HeadersRowChangeEventHandler HeadersRowChanged;
+            
+            public event HeadersRowChangeEventHandler HeadersRowDeleting;
+            
+            public event HeadersRowChangeEventHandler HeadersRowDeleted;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public HeadersDataTable() {
@@ -549,6 +637,38 @@ namespace dsProject {
                 base.Columns.Add(this.columnHead);
                 this.columnID.AllowDBNull = false;
             }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanging(e);
+                if ((this.HeadersRowChanging != null)) {
+                    this.HeadersRowChanging(this, new HeadersRowChangeEvent(((HeadersRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanged(e);
+                if ((this.HeadersRowChanged != null)) {
+                    this.HeadersRowChanged(this, new HeadersRowChangeEvent(((HeadersRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleting(e);
+                if ((this.HeadersRowDeleting != null)) {
+                    this.HeadersRowDeleting(this, new HeadersRowChangeEvent(((HeadersRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleted(e);
+                if ((this.HeadersRowDeleted != null)) {
+                    this.HeadersRowDeleted(this, new HeadersRowChangeEvent(((HeadersRow)(e.Row)), e.Action));
+                }
+            }
         }
         #endregion
         #region BOQDataTable
@@ -558,6 +678,14 @@ namespace dsProject {
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCode("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class BOQDataTable : global::System.Data.DataTable {
+            
+            public event BOQRowChangeEventHandler BOQRowChanging;
+            
+            public event BOQRowChangeEventHandler BOQRowChanged;
+            
+            public event BOQRowChangeEventHandler BOQRowDeleting;
+            
+            public event BOQRowChangeEventHandler BOQRowDeleted;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public BOQDataTable() {
@@ -573,6 +701,38 @@ namespace dsProject {
             protected override global::System.Type GetRowType() {
                 return typeof(BOQRow);
             }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanging(e);
+                if ((this.BOQRowChanging != null)) {
+                    this.BOQRowChanging(this, new BOQRowChangeEvent(((BOQRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanged(e);
+                if ((this.BOQRowChanged != null)) {
+                    this.BOQRowChanged(this, new BOQRowChangeEvent(((BOQRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleting(e);
+                if ((this.BOQRowDeleting != null)) {
+                    this.BOQRowDeleting(this, new BOQRowChangeEvent(((BOQRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleted(e);
+                if ((this.BOQRowDeleted != null)) {
+                    this.BOQRowDeleted(this, new BOQRowChangeEvent(((BOQRow)(e.Row)), e.Action));
+                }
+            }
         }
         #endregion
         #region NormsDataTable
@@ -582,6 +742,14 @@ namespace dsProject {
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCode("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class NormsDataTable : global::System.Data.DataTable {
+            
+            public event NormsRowChangeEventHandler NormsRowChanging;
+            
+            public event NormsRowChangeEventHandler NormsRowChanged;
+            
+            public event NormsRowChangeEventHandler NormsRowDeleting;
+            
+            public event NormsRowChangeEventHandler NormsRowDeleted;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public NormsDataTable() {
@@ -597,6 +765,38 @@ namespace dsProject {
             protected override global::System.Type GetRowType() {
                 return typeof(NormsRow);
             }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanging(e);
+                if ((this.NormsRowChanging != null)) {
+                    this.NormsRowChanging(this, new NormsRowChangeEvent(((NormsRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanged(e);
+                if ((this.NormsRowChanged != null)) {
+                    this.NormsRowChanged(this, new NormsRowChangeEvent(((NormsRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleting(e);
+                if ((this.NormsRowDeleting != null)) {
+                    this.NormsRowDeleting(this, new NormsRowChangeEvent(((NormsRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleted(e);
+                if ((this.NormsRowDeleted != null)) {
+                    this.NormsRowDeleted(this, new NormsRowChangeEvent(((NormsRow)(e.Row)), e.Action));
+                }
+            }
         }
         #endregion
         #region ResourcesDataTable
@@ -606,6 +806,14 @@ namespace dsProject {
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCode("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class ResourcesDataTable : global::System.Data.DataTable {
+            
+            public event ResourcesRowChangeEventHandler ResourcesRowChanging;
+            
+            public event ResourcesRowChangeEventHandler ResourcesRowChanged;
+            
+            public event ResourcesRowChangeEventHandler ResourcesRowDeleting;
+            
+            public event ResourcesRowChangeEventHandler ResourcesRowDeleted;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ResourcesDataTable() {
@@ -621,6 +829,38 @@ namespace dsProject {
             protected override global::System.Type GetRowType() {
                 return typeof(ResourcesRow);
             }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanging(e);
+                if ((this.ResourcesRowChanging != null)) {
+                    this.ResourcesRowChanging(this, new ResourcesRowChangeEvent(((ResourcesRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanged(e);
+                if ((this.ResourcesRowChanged != null)) {
+                    this.ResourcesRowChanged(this, new ResourcesRowChangeEvent(((ResourcesRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleting(e);
+                if ((this.ResourcesRowDeleting != null)) {
+                    this.ResourcesRowDeleting(this, new ResourcesRowChangeEvent(((ResourcesRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleted(e);
+                if ((this.ResourcesRowDeleted != null)) {
+                    this.ResourcesRowDeleted(this, new ResourcesRowChangeEvent(((ResourcesRow)(e.Row)), e.Action));
+                }
+            }
         }
         #endregion
         #region MiscDataTable
@@ -630,6 +870,14 @@ namespace dsProject {
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCode("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class MiscDataTable : global::System.Data.DataTable {
+            
+            public event MiscRowChangeEventHandler MiscRowChanging;
+            
+            public event MiscRowChangeEventHandler MiscRowChanged;
+            
+            public event MiscRowChangeEventHandler MiscRowDeleting;
+            
+            public event MiscRowChangeEventHandler MiscRowDeleted;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public MiscDataTable() {
@@ -645,6 +893,38 @@ namespace dsProject {
             protected override global::System.Type GetRowType() {
                 return typeof(MiscRow);
             }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanging(e);
+                if ((this.MiscRowChanging != null)) {
+                    this.MiscRowChanging(this, new MiscRowChangeEvent(((MiscRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanged(e);
+                if ((this.MiscRowChanged != null)) {
+                    this.MiscRowChanged(this, new MiscRowChangeEvent(((MiscRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleting(e);
+                if ((this.MiscRowDeleting != null)) {
+                    this.MiscRowDeleting(this, new MiscRowChangeEvent(((MiscRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleted(e);
+                if ((this.MiscRowDeleted != null)) {
+                    this.MiscRowDeleted(this, new MiscRowChangeEvent(((MiscRow)(e.Row)), e.Action));
+                }
+            }
         }
         #endregion
         #region FCOBDataTable
@@ -654,6 +934,14 @@ namespace dsProject {
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCode("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class FCOBDataTable : global::System.Data.DataTable {
+            
+            public event FCOBRowChangeEventHandler FCOBRowChanging;
+            
+            public event FCOBRowChangeEventHandler FCOBRowChanged;
+            
+            public event FCOBRowChangeEventHandler FCOBRowDeleting;
+            
+            public event FCOBRowChangeEventHandler FCOBRowDeleted;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public FCOBDataTable() {
@@ -668,6 +956,38 @@ namespace dsProject {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Type GetRowType() {
                 return typeof(FCOBRow);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanging(e);
+                if ((this.FCOBRowChanging != null)) {
+                    this.FCOBRowChanging(this, new FCOBRowChangeEvent(((FCOBRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanged(e);
+                if ((this.FCOBRowChanged != null)) {
+                    this.FCOBRowChanged(this, new FCOBRowChangeEvent(((FCOBRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleting(e);
+                if ((this.FCOBRowDeleting != null)) {
+                    this.FCOBRowDeleting(this, new FCOBRowChangeEvent(((FCOBRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleted(e);
+                if ((this.FCOBRowDeleted != null)) {
+                    this.FCOBRowDeleted(this, new FCOBRowChangeEvent(((FCOBRow)(e.Row)), e.Action));
+                }
             }
         }
         #endregion

@@ -1,3 +1,5 @@
+using System;
+using System.Collections.Generic;
 using System.Data;
 using dsProject;
 using Xunit;
@@ -148,5 +150,83 @@ public class NewDataSetTests
         header.Text = "Site overheads";
         Assert.Throws<NoNullAllowedException>(() => ds.Headers.Rows.Add(header));
         Assert.Equal(0, ds.Data.Rows.Count + ds.GenInfo.Rows.Count + ds.Headers.Rows.Count);
+    }
+
+    [Fact]
+    public void EachTableRaisesTypedRowChangeEvents()
+    {
+        var ds = new NewDataSet();
+        AddChangeDelete<NewDataSet.DataRow>(ds.Data, hear =>
+        {
+            ds.Data.DataRowChanging += (s, e) => hear("Changing", e.Row, e.Action);
+            ds.Data.DataRowChanged += (s, e) => hear("Changed", e.Row, e.Action);
+            ds.Data.DataRowDeleting += (s, e) => hear("Deleting", e.Row, e.Action);
+            ds.Data.DataRowDeleted += (s, e) => hear("Deleted", e.Row, e.Action);
+        });
+        AddChangeDelete<NewDataSet.GenInfoRow>(ds.GenInfo, hear =>
+        {
+            ds.GenInfo.GenInfoRowChanging += (s, e) => hear("Changing", e.Row, e.Action);
+            ds.GenInfo.GenInfoRowChanged += (s, e) => hear("Changed", e.Row, e.Action);
+            ds.GenInfo.GenInfoRowDeleting += (s, e) => hear("Deleting", e.Row, e.Action);
+            ds.GenInfo.GenInfoRowDeleted += (s, e) => hear("Deleted", e.Row, e.Action);
+        });
+        AddChangeDelete<NewDataSet.HeadersRow>(ds.Headers, hear =>
+        {
+            ds.Headers.HeadersRowChanging += (s, e) => hear("Changing", e.Row, e.Action);
+            ds.Headers.HeadersRowChanged += (s, e) => hear("Changed", e.Row, e.Action);
+            ds.Headers.HeadersRowDeleting += (s, e) => hear("Deleting", e.Row, e.Action);
+            ds.Headers.HeadersRowDeleted += (s, e) => hear("Deleted", e.Row, e.Action);
+        });
+        AddChangeDelete<NewDataSet.BOQRow>(ds.BOQ, hear =>
+        {
+            ds.BOQ.BOQRowChanging += (s, e) => hear("Changing", e.Row, e.Action);
+            ds.BOQ.BOQRowChanged += (s, e) => hear("Changed", e.Row, e.Action);
+            ds.BOQ.BOQRowDeleting += (s, e) => hear("Deleting", e.Row, e.Action);
+            ds.BOQ.BOQRowDeleted += (s, e) => hear("Deleted", e.Row, e.Action);
+        });
+        AddChangeDelete<NewDataSet.NormsRow>(ds.Norms, hear =>
+        {
+            ds.Norms.NormsRowChanging += (s, e) => hear("Changing", e.Row, e.Action);
+            ds.Norms.NormsRowChanged += (s, e) => hear("Changed", e.Row, e.Action);
+            ds.Norms.NormsRowDeleting += (s, e) => hear("Deleting", e.Row, e.Action);
+            ds.Norms.NormsRowDeleted += (s, e) => hear("Deleted", e.Row, e.Action);
+        });
+        AddChangeDelete<NewDataSet.ResourcesRow>(ds.Resources, hear =>
+        {
+            ds.Resources.ResourcesRowChanging += (s, e) => hear("Changing", e.Row, e.Action);
+            ds.Resources.ResourcesRowChanged += (s, e) => hear("Changed", e.Row, e.Action);
+            ds.Resources.ResourcesRowDeleting += (s, e) => hear("Deleting", e.Row, e.Action);
+            ds.Resources.ResourcesRowDeleted += (s, e) => hear("Deleted", e.Row, e.Action);
+        });
+        AddChangeDelete<NewDataSet.MiscRow>(ds.Misc, hear =>
+        {
+            ds.Misc.MiscRowChanging += (s, e) => hear("Changing", e.Row, e.Action);
+            ds.Misc.MiscRowChanged += (s, e) => hear("Changed", e.Row, e.Action);
+            ds.Misc.MiscRowDeleting += (s, e) => hear("Deleting", e.Row, e.Action);
+            ds.Misc.MiscRowDeleted += (s, e) => hear("Deleted", e.Row, e.Action);
+        });
+        AddChangeDelete<NewDataSet.FCOBRow>(ds.FCOB, hear =>
+        {
+            ds.FCOB.FCOBRowChanging += (s, e) => hear("Changing", e.Row, e.Action);
+            ds.FCOB.FCOBRowChanged += (s, e) => hear("Changed", e.Row, e.Action);
+            ds.FCOB.FCOBRowDeleting += (s, e) => hear("Deleting", e.Row, e.Action);
+            ds.FCOB.FCOBRowDeleted += (s, e) => hear("Deleted", e.Row, e.Action);
+        });
+    }
+
+    private static void AddChangeDelete<TRow>(DataTable table, Action<Action<string, TRow, DataRowAction>> listen) where TRow : DataRow
+    {
+        var heard = new List<(string, TRow, DataRowAction)>();
+        listen((name, row, action) => heard.Add((name, row, action)));
+        var row = (TRow)table.NewRow();
+        foreach (DataColumn column in table.Columns)
+            if (!column.AllowDBNull) row[column] = 1;
+        table.Rows.Add(row);
+        row.ItemArray = row.ItemArray; // sets every column, in one edit even where a table has none
+        row.Delete();
+        Assert.Equal(new[] {
+            ("Changing", row, DataRowAction.Add), ("Changed", row, DataRowAction.Add),
+            ("Changing", row, DataRowAction.Change), ("Changed", row, DataRowAction.Change),
+            ("Deleting", row, DataRowAction.Delete), ("Deleted", row, DataRowAction.Delete) }, heard);
     }
 }
